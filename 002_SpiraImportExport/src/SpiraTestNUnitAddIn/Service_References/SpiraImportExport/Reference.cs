@@ -1,6 +1,57 @@
 namespace Branonor.SpiraTest.AddOns.SpiraTestNUnitAddIn.SpiraImportExport {
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.inflectra.com/SpiraTest/Services/v2.2/")]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        private TestCase_RetrieveByTestSetIdCompletedEventHandler aq;
+        
+        private TestCase_UpdateCompletedEventHandler ar;
+        
+        private TestCase_CreateParameterTokenCompletedEventHandler at;
+        
+        private TestCase_AddParameterCompletedEventHandler au;
+        
+        private TestStep_CreateCompletedEventHandler av;
+        
+        private TestStep_CreateLinkCompletedEventHandler aw;
+        
+        private TestStep_RetrieveByTestCaseIdCompletedEventHandler ax;
+        
+        private TestRun_CreateFromTestCasesCompletedEventHandler ay;
+        
+        private TestRun_CreateFromTestSetCompletedEventHandler az;
+        
+        private TestRun_RetrieveByIdCompletedEventHandler ba;
+        
+        private TestRun_RecordAutomated1CompletedEventHandler bb;
+        
+        private TestRun_RecordAutomated2CompletedEventHandler bc;
+        
+        private TestRun_SaveCompletedEventHandler bd;
+        
+        private TestSet_CreateFolderCompletedEventHandler be;
+        
+        private TestSet_CreateCompletedEventHandler bf;
+        
+        private TestSet_RetrieveByIdCompletedEventHandler bg;
+        
+        private TestSet_UpdateCompletedEventHandler bh;
+        
+        private TestSet_AddTestMappingCompletedEventHandler bi;
+        
+        private TestSet_RemoveTestMappingCompletedEventHandler bj;
+        
+        private Task_RetrieveNewCompletedEventHandler bk;
+        
+        private Task_RetrieveByIdCompletedEventHandler bl;
+        
+        private Task_UpdateCompletedEventHandler bm;
+        
+        private Task_CreateCompletedEventHandler bn;
+        
+        private DataMapping_RetrieveFieldValueMappingsCompletedEventHandler bo;
+        
+        private DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler bp;
         
         /// <remarks/>
         public event TestCase_RetrieveByTestSetIdCompletedEventHandler TestCase_RetrieveByTestSetIdCompleted {
@@ -152,4 +203,79 @@ namespace Branonor.SpiraTest.AddOns.SpiraTestNUnitAddIn.SpiraImportExport {
             remove { bp -= value; }
         }
     }
+    
+    /// <remarks/>
+    public delegate void TestCase_RetrieveByTestSetIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestCase_UpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestCase_CreateParameterTokenCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestCase_AddParameterCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestStep_CreateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestStep_CreateLinkCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestStep_RetrieveByTestCaseIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_CreateFromTestCasesCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_CreateFromTestSetCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_RetrieveByIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_RecordAutomated1CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_RecordAutomated2CompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestRun_SaveCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_CreateFolderCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_CreateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_RetrieveByIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_UpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_AddTestMappingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void TestSet_RemoveTestMappingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Task_RetrieveNewCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Task_RetrieveByIdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Task_UpdateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void Task_CreateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DataMapping_RetrieveFieldValueMappingsCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+    
+    /// <remarks/>
+    public delegate void DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
