@@ -3,204 +3,204 @@ namespace Branonor.SpiraTest.AddOns.SpiraTestNUnitAddIn.SpiraImportExport {
     [System.Web.Services.WebServiceBindingAttribute(Name="ImportExportSoap", Namespace="http://www.inflectra.com/SpiraTest/Services/v2.2/")]
     public partial class ImportExport : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private TestCase_RetrieveByTestSetIdCompletedEventHandler aq;
+        private TestCase_RetrieveByTestSetIdCompletedEventHandler testCase_RetrieveByTestSetIdCompleted;
         
-        private TestCase_UpdateCompletedEventHandler ar;
+        private TestCase_UpdateCompletedEventHandler testCase_UpdateCompleted;
         
-        private TestCase_CreateParameterTokenCompletedEventHandler at;
+        private TestCase_CreateParameterTokenCompletedEventHandler testCase_CreateParameterTokenCompleted;
         
-        private TestCase_AddParameterCompletedEventHandler au;
+        private TestCase_AddParameterCompletedEventHandler testCase_AddParameterCompleted;
         
-        private TestStep_CreateCompletedEventHandler av;
+        private TestStep_CreateCompletedEventHandler testStep_CreateCompleted;
         
-        private TestStep_CreateLinkCompletedEventHandler aw;
+        private TestStep_CreateLinkCompletedEventHandler testStep_CreateLinkCompleted;
         
-        private TestStep_RetrieveByTestCaseIdCompletedEventHandler ax;
+        private TestStep_RetrieveByTestCaseIdCompletedEventHandler testStep_RetrieveByTestCaseIdCompleted;
         
-        private TestRun_CreateFromTestCasesCompletedEventHandler ay;
+        private TestRun_CreateFromTestCasesCompletedEventHandler testRun_CreateFromTestCasesCompleted;
         
-        private TestRun_CreateFromTestSetCompletedEventHandler az;
+        private TestRun_CreateFromTestSetCompletedEventHandler testRun_CreateFromTestSetCompleted;
         
-        private TestRun_RetrieveByIdCompletedEventHandler ba;
+        private TestRun_RetrieveByIdCompletedEventHandler testRun_RetrieveByIdCompleted;
         
-        private TestRun_RecordAutomated1CompletedEventHandler bb;
+        private TestRun_RecordAutomated1CompletedEventHandler testRun_RecordAutomated1Completed;
         
-        private TestRun_RecordAutomated2CompletedEventHandler bc;
+        private TestRun_RecordAutomated2CompletedEventHandler testRun_RecordAutomated2Completed;
         
-        private TestRun_SaveCompletedEventHandler bd;
+        private TestRun_SaveCompletedEventHandler testRun_SaveCompleted;
         
-        private TestSet_CreateFolderCompletedEventHandler be;
+        private TestSet_CreateFolderCompletedEventHandler testSet_CreateFolderCompleted;
         
-        private TestSet_CreateCompletedEventHandler bf;
+        private TestSet_CreateCompletedEventHandler testSet_CreateCompleted;
         
-        private TestSet_RetrieveByIdCompletedEventHandler bg;
+        private TestSet_RetrieveByIdCompletedEventHandler testSet_RetrieveByIdCompleted;
         
-        private TestSet_UpdateCompletedEventHandler bh;
+        private TestSet_UpdateCompletedEventHandler testSet_UpdateCompleted;
         
-        private TestSet_AddTestMappingCompletedEventHandler bi;
+        private TestSet_AddTestMappingCompletedEventHandler testSet_AddTestMappingCompleted;
         
-        private TestSet_RemoveTestMappingCompletedEventHandler bj;
+        private TestSet_RemoveTestMappingCompletedEventHandler testSet_RemoveTestMappingCompleted;
         
-        private Task_RetrieveNewCompletedEventHandler bk;
+        private Task_RetrieveNewCompletedEventHandler task_RetrieveNewCompleted;
         
-        private Task_RetrieveByIdCompletedEventHandler bl;
+        private Task_RetrieveByIdCompletedEventHandler task_RetrieveByIdCompleted;
         
-        private Task_UpdateCompletedEventHandler bm;
+        private Task_UpdateCompletedEventHandler task_UpdateCompleted;
         
-        private Task_CreateCompletedEventHandler bn;
+        private Task_CreateCompletedEventHandler task_CreateCompleted;
         
-        private DataMapping_RetrieveFieldValueMappingsCompletedEventHandler bo;
+        private DataMapping_RetrieveFieldValueMappingsCompletedEventHandler dataMapping_RetrieveFieldValueMappingsCompleted;
         
-        private DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler bp;
+        private DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler dataMapping_RetrieveCustomPropertyMappingCompleted;
         
         /// <remarks/>
         public event TestCase_RetrieveByTestSetIdCompletedEventHandler TestCase_RetrieveByTestSetIdCompleted {
-            add { aq += value; }
-            remove { aq -= value; }
+            add { testCase_RetrieveByTestSetIdCompleted += value; }
+            remove { testCase_RetrieveByTestSetIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestCase_UpdateCompletedEventHandler TestCase_UpdateCompleted {
-            add { ar += value; }
-            remove { ar -= value; }
+            add { testCase_UpdateCompleted += value; }
+            remove { testCase_UpdateCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestCase_CreateParameterTokenCompletedEventHandler TestCase_CreateParameterTokenCompleted {
-            add { at += value; }
-            remove { at -= value; }
+            add { testCase_CreateParameterTokenCompleted += value; }
+            remove { testCase_CreateParameterTokenCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestCase_AddParameterCompletedEventHandler TestCase_AddParameterCompleted {
-            add { au += value; }
-            remove { au -= value; }
+            add { testCase_AddParameterCompleted += value; }
+            remove { testCase_AddParameterCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestStep_CreateCompletedEventHandler TestStep_CreateCompleted {
-            add { av += value; }
-            remove { av -= value; }
+            add { testStep_CreateCompleted += value; }
+            remove { testStep_CreateCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestStep_CreateLinkCompletedEventHandler TestStep_CreateLinkCompleted {
-            add { aw += value; }
-            remove { aw -= value; }
+            add { testStep_CreateLinkCompleted += value; }
+            remove { testStep_CreateLinkCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestStep_RetrieveByTestCaseIdCompletedEventHandler TestStep_RetrieveByTestCaseIdCompleted {
-            add { ax += value; }
-            remove { ax -= value; }
+            add { testStep_RetrieveByTestCaseIdCompleted += value; }
+            remove { testStep_RetrieveByTestCaseIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestRun_CreateFromTestCasesCompletedEventHandler TestRun_CreateFromTestCasesCompleted {
-            add { ay += value; }
-            remove { ay -= value; }
+            add { testRun_CreateFromTestCasesCompleted += value; }
+            remove { testRun_CreateFromTestCasesCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestRun_CreateFromTestSetCompletedEventHandler TestRun_CreateFromTestSetCompleted {
-            add { az += value; }
-            remove { az -= value; }
+            add { testRun_CreateFromTestSetCompleted += value; }
+            remove { testRun_CreateFromTestSetCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestRun_RetrieveByIdCompletedEventHandler TestRun_RetrieveByIdCompleted {
-            add { ba += value; }
-            remove { ba -= value; }
+            add { testRun_RetrieveByIdCompleted += value; }
+            remove { testRun_RetrieveByIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestRun_RecordAutomated1CompletedEventHandler TestRun_RecordAutomated1Completed {
-            add { bb += value; }
-            remove { bb -= value; }
+            add { testRun_RecordAutomated1Completed += value; }
+            remove { testRun_RecordAutomated1Completed -= value; }
         }
         
         /// <remarks/>
         public event TestRun_RecordAutomated2CompletedEventHandler TestRun_RecordAutomated2Completed {
-            add { bc += value; }
-            remove { bc -= value; }
+            add { testRun_RecordAutomated2Completed += value; }
+            remove { testRun_RecordAutomated2Completed -= value; }
         }
         
         /// <remarks/>
         public event TestRun_SaveCompletedEventHandler TestRun_SaveCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { testRun_SaveCompleted += value; }
+            remove { testRun_SaveCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_CreateFolderCompletedEventHandler TestSet_CreateFolderCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { testSet_CreateFolderCompleted += value; }
+            remove { testSet_CreateFolderCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_CreateCompletedEventHandler TestSet_CreateCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { testSet_CreateCompleted += value; }
+            remove { testSet_CreateCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_RetrieveByIdCompletedEventHandler TestSet_RetrieveByIdCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { testSet_RetrieveByIdCompleted += value; }
+            remove { testSet_RetrieveByIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_UpdateCompletedEventHandler TestSet_UpdateCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { testSet_UpdateCompleted += value; }
+            remove { testSet_UpdateCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_AddTestMappingCompletedEventHandler TestSet_AddTestMappingCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { testSet_AddTestMappingCompleted += value; }
+            remove { testSet_AddTestMappingCompleted -= value; }
         }
         
         /// <remarks/>
         public event TestSet_RemoveTestMappingCompletedEventHandler TestSet_RemoveTestMappingCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { testSet_RemoveTestMappingCompleted += value; }
+            remove { testSet_RemoveTestMappingCompleted -= value; }
         }
         
         /// <remarks/>
         public event Task_RetrieveNewCompletedEventHandler Task_RetrieveNewCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { task_RetrieveNewCompleted += value; }
+            remove { task_RetrieveNewCompleted -= value; }
         }
         
         /// <remarks/>
         public event Task_RetrieveByIdCompletedEventHandler Task_RetrieveByIdCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { task_RetrieveByIdCompleted += value; }
+            remove { task_RetrieveByIdCompleted -= value; }
         }
         
         /// <remarks/>
         public event Task_UpdateCompletedEventHandler Task_UpdateCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { task_UpdateCompleted += value; }
+            remove { task_UpdateCompleted -= value; }
         }
         
         /// <remarks/>
         public event Task_CreateCompletedEventHandler Task_CreateCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { task_CreateCompleted += value; }
+            remove { task_CreateCompleted -= value; }
         }
         
         /// <remarks/>
         public event DataMapping_RetrieveFieldValueMappingsCompletedEventHandler DataMapping_RetrieveFieldValueMappingsCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { dataMapping_RetrieveFieldValueMappingsCompleted += value; }
+            remove { dataMapping_RetrieveFieldValueMappingsCompleted -= value; }
         }
         
         /// <remarks/>
         public event DataMapping_RetrieveCustomPropertyMappingCompletedEventHandler DataMapping_RetrieveCustomPropertyMappingCompleted {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { dataMapping_RetrieveCustomPropertyMappingCompleted += value; }
+            remove { dataMapping_RetrieveCustomPropertyMappingCompleted -= value; }
         }
     }
     
